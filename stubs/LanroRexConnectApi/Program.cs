@@ -72,7 +72,7 @@ Map("POST", "/contracts", (_, body) =>
         ContractId = contracts.Count + 1, ContractTitle = input.ContractTitle, ContractTypeId = input.ContractTypeId, BusinessUnitId = input.BusinessUnitId,
         Summary = input.Summary, StatusTypeId = input.StatusTypeId, MasterContractId = input.MasterContractId, ContractOwners = input.ContractOwners,
         Counterparties = (input.Counterparties ?? []).Select(p => ContractCounterparty(p.CounterpartyId, p.CounterpartyContacts)).ToList(),
-        ContractUserDefinedFields = [], ContractDates = input.ContractDates, Comments = input.Comments,
+        ContractUserDefinedFields = [], ContractDates = input.ContractDates, Comments = input.Comments, LastModifiedUtc = DateTimeOffset.UtcNow,
     };
     foreach (var field in input.ContractUserDefinedFields ?? []) SetField(contract, field.UserDefinedFieldId, field.Value);
     contracts[contract.ContractId] = contract;
