@@ -146,10 +146,8 @@ Map("GET", "/documents/{id:int}", (c, _) => Find(documents, Id(c)) is var d ? Re
 Map("PUT", "/documents/meta", (_, body) =>
 {
     var input = Read<UpdateDocumentMetaInput>(body);
-    var document = Find(documents, input.DocumentId);
-    document.Description = input.Description ?? document.Description;
-    document.DocumentFolderId = input.DocumentFolderId ?? document.DocumentFolderId;
-    return new UpdateDocumentMetaInformationResponse { DocumentId = document.DocumentId };
+    JsonConvert.PopulateObject(body, Find(documents, input.DocumentId));
+    return new UpdateDocumentMetaInformationResponse { DocumentId = input.DocumentId };
 });
 
 Map("GET", "/counterparties", (c, _) => SearchCounterparties(Query<GetCounterpartyFilter>(c)));
@@ -164,12 +162,8 @@ Map("POST", "/counterparties", (_, body) =>
 Map("PUT", "/counterparties", (_, body) =>
 {
     var input = Read<UpdateCounterpartyInput>(body);
-    var counterparty = Find(counterparties, input.CounterpartyId);
-    counterparty.Name = input.Name ?? counterparty.Name;
-    counterparty.Reference = input.Reference ?? counterparty.Reference;
-    counterparty.IsActive = input.IsActive ?? counterparty.IsActive;
-    counterparty.LastModifiedUtc = DateTimeOffset.UtcNow;
-    return new CreateUpdateCounterpartyResult { CounterpartyId = counterparty.CounterpartyId };
+    Changed(Find(counterparties, input.CounterpartyId), body);
+    return new CreateUpdateCounterpartyResult { CounterpartyId = input.CounterpartyId };
 });
 
 Map("GET", "/contacts", (c, _) =>
@@ -192,12 +186,8 @@ Map("POST", "/contacts", (_, body) =>
 Map("PUT", "/contacts", (_, body) =>
 {
     var input = Read<UpdateContactInput>(body);
-    var contact = Find(contacts, input.ContactId);
-    contact.Name = input.Name ?? contact.Name;
-    contact.Email = input.Email ?? contact.Email;
-    contact.IsActive = input.IsActive ?? contact.IsActive;
-    contact.LastModifiedUtc = DateTimeOffset.UtcNow;
-    return new CreateUpdateContactResult { ContactId = contact.ContactId };
+    Changed(Find(contacts, input.ContactId), body);
+    return new CreateUpdateContactResult { ContactId = input.ContactId };
 });
 
 Map("GET", "/users", (c, _) =>
@@ -218,12 +208,8 @@ Map("POST", "/users", (_, body) =>
 Map("PUT", "/users", (_, body) =>
 {
     var input = Read<UpdateUserInput>(body);
-    var user = Find(users, input.UserId);
-    user.Name = input.Name ?? user.Name;
-    user.Email = input.Email ?? user.Email;
-    user.IsActive = input.IsActive ?? user.IsActive;
-    user.LastModifiedUtc = DateTimeOffset.UtcNow;
-    return new CreateUpdateUserResult { UserId = user.UserId };
+    Changed(Find(users, input.UserId), body);
+    return new CreateUpdateUserResult { UserId = input.UserId };
 });
 
 app.Run();
@@ -281,11 +267,12 @@ static (List<T> Page, string? Next) Page<T>(IEnumerable<T> items, Func<T, int> i
     return (page, rest.Count > size ? id(page[^1]).ToString() : null);
 }
 
-static object Documents(IEnumerable<GetContractDocumentResult> found, bool? excludeData) =>
-    found.Select(d => excludeData == true ? new GetContractDocumentResult
-    {
-        DocumentId = d.DocumentId, ContractId = d.ContractId, Description = d.Description, DocumentVersion = d.DocumentVersion, DocumentFolderId = d.DocumentFolderId, FileName = d.FileName,
-    } : d).ToList();
+static List<JObject> Documents(IEnumerable<GetContractDocumentResult> found, bool? excludeData) => found.Select(d =>
+{
+    var document = JObject.FromObject(d);
+    if (excludeData == true) document.Remove("data");
+    return document;
+}).ToList();
 
 ContractCounterparty ContractCounterparty(int counterpartyId, ICollection<UpdateCounterpartyRolesInput>? roles)
 {
@@ -293,6 +280,14 @@ ContractCounterparty ContractCounterparty(int counterpartyId, ICollection<Update
     foreach (var role in roles ?? [])
         Check(contacts.TryGetValue(role.ContactId, out var contact) && contact.CounterpartyId == counterpartyId, $"Contact {role.ContactId} is not one of counterparty {counterpartyId}.");
     return new ContractCounterparty { CounterpartyId = counterpartyId, CounterpartyName = counterparty!.Name, CounterpartyContacts = roles };
+}
+
+// An update changes only the members that its body names; the wire names of input and record are the same.
+static void Changed(object item, string body)
+{
+    var patch = JObject.Parse(body);
+    patch["lastModifiedUtc"] = DateTimeOffset.UtcNow;
+    JsonSerializer.CreateDefault().Populate(patch.CreateReader(), item);
 }
 
 void SetField(ContractDetail contract, int fieldId, string? value)

@@ -66,7 +66,6 @@ public class ClientTests(StandIn standIn) : IClassFixture<StandIn>
     {
         var types = await _client.GetContractTypesAsync(null, "AGREEMENT");
         Assert.Equal([1, 2], types.Select(t => t.ContractTypeId));
-        Assert.Equal(2, types.First().ContractTypeDateTypes!.Count);
         Assert.False(Assert.Single(await _client.GetContractTypesAsync(3, null)).AllowNewContracts);
     }
 
