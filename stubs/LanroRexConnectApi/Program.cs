@@ -83,12 +83,13 @@ Map("PUT", "/contracts", (_, body) =>
     var input = Read<UpdateContractInput>(body);
     var contract = Find(contracts, input.ContractId);
     Check(input.StatusTypeId == null || seed.StatusTypes.Any(s => s.StatusTypeId == input.StatusTypeId), $"Status type {input.StatusTypeId} does not exist.");
+    var kept = contract.Counterparties!.ToList();
     foreach (var p in input.Counterparties ?? [])
     {
-        var kept = contract.Counterparties!.Where(x => x.CounterpartyId != p.CounterpartyId).ToList();
+        kept.RemoveAll(x => x.CounterpartyId == p.CounterpartyId);
         if (!p.RemoveCounterparty) kept.Add(ContractCounterparty(p.CounterpartyId, p.CounterpartyContacts));
-        contract.Counterparties = kept;
     }
+    contract.Counterparties = kept;
     contract.ContractTitle = input.ContractTitle ?? contract.ContractTitle;
     contract.Summary = input.Summary ?? contract.Summary;
     contract.StatusTypeId = input.StatusTypeId ?? contract.StatusTypeId;
