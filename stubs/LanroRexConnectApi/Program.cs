@@ -40,22 +40,22 @@ Map("GET", "/info", (c, _) => new ApiInfoResponse
     ClientId = tokens[c.Request.Headers.Authorization.ToString()[7..]],
 });
 
-Map("GET", "/configuration/contracttypes", (c, _) => Query<Lookup>(c) is var q ? seed.ContractTypes.Where(t => (q.Id == null || t.ContractTypeId == q.Id) && Has(t.ContractTypeDescription, q.Name)) : null);
-Map("GET", "/configuration/roletypes", (c, _) => Query<Lookup>(c) is var q ? seed.RoleTypes.Where(t => q.Id == null || t.RoleTypeId == q.Id) : null);
-Map("GET", "/configuration/statustypes", (c, _) => Query<Lookup>(c) is var q ? seed.StatusTypes.Where(t => q.Id == null || t.StatusTypeId == q.Id) : null);
-Map("GET", "/configuration/remindertypes", (c, _) => Query<Lookup>(c) is var q ? seed.ReminderTypes.Where(t => q.Id == null || t.ReminderTypeId == q.Id) : null);
-Map("GET", "/configuration/datetypes", (c, _) => Query<Lookup>(c) is var q ? seed.DateTypes.Where(t => q.Id == null || t.DateTypeId == q.Id) : null);
+Map("GET", "/configuration/contracttypes", (c, _) => { var q = Query<Lookup>(c); return seed.ContractTypes.Where(t => (q.Id == null || t.ContractTypeId == q.Id) && Has(t.ContractTypeDescription, q.Name)); });
+Map("GET", "/configuration/roletypes", (c, _) => { var q = Query<Lookup>(c); return seed.RoleTypes.Where(t => q.Id == null || t.RoleTypeId == q.Id); });
+Map("GET", "/configuration/statustypes", (c, _) => { var q = Query<Lookup>(c); return seed.StatusTypes.Where(t => q.Id == null || t.StatusTypeId == q.Id); });
+Map("GET", "/configuration/remindertypes", (c, _) => { var q = Query<Lookup>(c); return seed.ReminderTypes.Where(t => q.Id == null || t.ReminderTypeId == q.Id); });
+Map("GET", "/configuration/datetypes", (c, _) => { var q = Query<Lookup>(c); return seed.DateTypes.Where(t => q.Id == null || t.DateTypeId == q.Id); });
 Map("GET", "/configuration/contracts/userdefinedfields", (c, _) =>
 {
     var q = Query<Lookup>(c);
     var (page, next) = Page(seed.ContractFields.Where(f => (q.Id == null || f.UserDefinedFieldId == q.Id) && Has(f.FieldName, q.Name) && Same(f.Tag, q.Tag)), f => f.UserDefinedFieldId, q.PageSize, q.StartAfterCursor);
     return new ContractUserDefinedFieldDefinitionQueryResult { UserDefinedFields = page, NextPageCursor = next };
 });
-Map("GET", "/configuration/counterparties/userdefinedfields", (c, _) => Query<Lookup>(c) is var q ? seed.CounterpartyFields.Where(f => (q.Id == null || f.UserDefinedFieldId == q.Id) && Has(f.FieldName, q.Name) && Same(f.Tag, q.Tag)) : null);
+Map("GET", "/configuration/counterparties/userdefinedfields", (c, _) => { var q = Query<Lookup>(c); return seed.CounterpartyFields.Where(f => (q.Id == null || f.UserDefinedFieldId == q.Id) && Has(f.FieldName, q.Name) && Same(f.Tag, q.Tag)); });
 Map("GET", "/configuration/contracts/userdefinedfields/{id:int}/dropdownitems", (c, _) => Find(seed.ContractDropDownItems, Id(c)));
 Map("GET", "/configuration/counterparties/userdefinedfields/{id:int}/dropdownitems", (c, _) => Find(seed.CounterpartyDropDownItems, Id(c)));
-Map("GET", "/businessunits", (c, _) => Query<Lookup>(c) is var q ? seed.BusinessUnits.Where(b => (q.Id == null || b.BusinessUnitId == q.Id) && Has(b.BusinessUnitName, q.Name) && (!b.IsAccessAllBusinessUnit || q.IncludeAccessAllBusinessUnit == true)) : null);
-Map("GET", "/securitygroups", (c, _) => Query<Lookup>(c) is var q ? seed.SecurityGroups.Where(g => (q.Id == null || g.SecurityGroupId == q.Id) && Has(g.SecurityGroupName, q.Name)) : null);
+Map("GET", "/businessunits", (c, _) => { var q = Query<Lookup>(c); return seed.BusinessUnits.Where(b => (q.Id == null || b.BusinessUnitId == q.Id) && Has(b.BusinessUnitName, q.Name) && (!b.IsAccessAllBusinessUnit || q.IncludeAccessAllBusinessUnit == true)); });
+Map("GET", "/securitygroups", (c, _) => { var q = Query<Lookup>(c); return seed.SecurityGroups.Where(g => (q.Id == null || g.SecurityGroupId == q.Id) && Has(g.SecurityGroupName, q.Name)); });
 
 Map("POST", "/contracts", (_, body) =>
 {
@@ -136,14 +136,19 @@ Map("POST", "/contracts/{id:int}/documents", (c, _) =>
 Map("GET", "/documents", (c, _) =>
 {
     var q = Query<DocumentFilter>(c);
-    return Documents(documents.Values.Where(d => (q.DocumentIds == null || Ids(q.DocumentIds).Contains(d.DocumentId)) && (q.ContractIds == null || Ids(q.ContractIds).Contains(d.ContractId))), q.ExcludeData);
+    List<int>? documentIds = q.DocumentIds == null ? null : Ids(q.DocumentIds), contractIds = q.ContractIds == null ? null : Ids(q.ContractIds);
+    return Documents(documents.Values.Where(d => (documentIds == null || documentIds.Contains(d.DocumentId)) && (contractIds == null || contractIds.Contains(d.ContractId))), q.ExcludeData);
 });
 Map("GET", "/contracts/{id:int}/documents", (c, _) =>
 {
-    var q = Query<DocumentFilter>(c);
-    return Documents(documents.Values.Where(d => d.ContractId == Id(c) && (Has(d.Description, q.ContainsValue) || Has(d.FileName, q.ContainsValue))), q.ExcludeData);
+    var (q, contractId) = (Query<DocumentFilter>(c), Id(c));
+    return Documents(documents.Values.Where(d => d.ContractId == contractId && (Has(d.Description, q.ContainsValue) || Has(d.FileName, q.ContainsValue))), q.ExcludeData);
 });
-Map("GET", "/documents/{id:int}", (c, _) => Find(documents, Id(c)) is var d ? Results.File(d.Data!, "application/octet-stream", d.FileName) : null);
+Map("GET", "/documents/{id:int}", (c, _) =>
+{
+    var document = Find(documents, Id(c));
+    return Results.File(document.Data!, "application/octet-stream", document.FileName);
+});
 Map("PUT", "/documents/meta", (_, body) =>
 {
     var input = Read<UpdateDocumentMetaInput>(body);
@@ -222,7 +227,11 @@ void Map(string method, string route, Func<HttpContext, string, object?> handle)
     var body = await new StreamReader(c.Request.Body).ReadToEndAsync();
     try
     {
-        lock (gate) return handle(c, body) is var result && result is IResult done ? done : Results.Content(JsonConvert.SerializeObject(result), "application/json");
+        lock (gate)
+        {
+            var result = handle(c, body);
+            return result as IResult ?? Results.Content(JsonConvert.SerializeObject(result), "application/json");
+        }
     }
     catch (Fail fail) { return Results.Text(fail.Message, statusCode: fail.Status); }
 });
